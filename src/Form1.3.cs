@@ -440,9 +440,9 @@ namespace CON1_Configurator
             }
 
             var DiaConf = new Form2();
-            DiaConf.ShowDialog();
-            // Set after the dialog closes so the timer starts looking for the reply file.
-            check_dia_dat = true;
+            // Set after the dialog closes so the timer starts looking for the reply file; only OK
+            // writes one, and waiting for none would hold up the replies polled after it.
+            check_dia_dat = DiaConf.ShowDialog() == DialogResult.OK;
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -459,8 +459,7 @@ namespace CON1_Configurator
             }
 
             var DiaConf = new Form2();
-            DiaConf.ShowDialog();
-            check_dia_dat = true;
+            check_dia_dat = DiaConf.ShowDialog() == DialogResult.OK;
         }
 
         private void cON1ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -473,8 +472,7 @@ namespace CON1_Configurator
             }
 
             var DiaConf = new Form3();
-            DiaConf.ShowDialog();
-            check_con1_dat = true;
+            check_con1_dat = DiaConf.ShowDialog() == DialogResult.OK;
         }
 
         /// <summary>

@@ -243,6 +243,7 @@ namespace CON1_Configurator
                 project_name = "Neues Projekt";
             }
 
+            this.Text = topMenText[TOOL_LANG, 0] + " - " + project_name;
             label4.Text = topMenText[TOOL_LANG, 0] + " - " + project_name;
             // Produktauswahl zurücksetzen
 
