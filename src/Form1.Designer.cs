@@ -574,7 +574,6 @@ namespace CON1_Configurator
                 }
             }
         }
-    
 
         #region Windows Form Designer generated code
 
