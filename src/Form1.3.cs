@@ -99,6 +99,7 @@ namespace CON1_Configurator
                     // equal X is drawn with a solid pen instead.
                     if (startX == endX)
                     {
+                        tmpPen.Dispose();
                         tmpPen = new Pen(startColor, 2);
                         g.DrawLine(tmpPen, startPos, endPos);
                     }
@@ -244,6 +245,8 @@ namespace CON1_Configurator
                     }
                 }
             }
+            tmpPen.Dispose();
+            g.Dispose();
         }
 
         private void btn_draw_Click(object sender, EventArgs e)
@@ -443,6 +446,7 @@ namespace CON1_Configurator
             // Set after the dialog closes so the timer starts looking for the reply file; only OK
             // writes one, and waiting for none would hold up the replies polled after it.
             check_dia_dat = DiaConf.ShowDialog() == DialogResult.OK;
+            DiaConf.Dispose();
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -460,6 +464,7 @@ namespace CON1_Configurator
 
             var DiaConf = new Form2();
             check_dia_dat = DiaConf.ShowDialog() == DialogResult.OK;
+            DiaConf.Dispose();
         }
 
         private void cON1ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -473,6 +478,7 @@ namespace CON1_Configurator
 
             var DiaConf = new Form3();
             check_con1_dat = DiaConf.ShowDialog() == DialogResult.OK;
+            DiaConf.Dispose();
         }
 
         /// <summary>

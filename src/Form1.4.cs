@@ -12,10 +12,6 @@ namespace CON1_Configurator
         // Funktion die eine 'con1' Datei erzeugt wenn diese nicht vorhanden ist
         private void saveFile()
         {
-            // The unsaved flag is cleared before anything is written, so it stays cleared even if
-            // reading or writing fails.
-            dat_to_save = false;
-
             // mit gespeicherten Daten Bearbeiten und in 'con1' Datei speichern
             // Datei einlesen, jüngsten Änderungen entnehmen und in richtigem Format Speichern
 
@@ -96,9 +92,12 @@ namespace CON1_Configurator
                         outputFile.WriteLine(getStandardDSLine(3, i));
                     }
                 }
+                // The unsaved flag is cleared only once every line is written.
+                dat_to_save = false;
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                MessageBox.Show("Error: Could not write the file. Original error: " + e.Message);
             }
         }
 
@@ -177,6 +176,7 @@ namespace CON1_Configurator
 
             Form4 f4 = new Form4();
             f4.ShowDialog();
+            f4.Dispose();
 
 
             // Nach Upload aktualisieren..
@@ -193,6 +193,7 @@ namespace CON1_Configurator
         {
             Form5 f5 = new Form5();
             f5.ShowDialog();
+            f5.Dispose();
         }
 
 
@@ -277,6 +278,7 @@ namespace CON1_Configurator
         {
             Form6 f6 = new Form6();
             f6.ShowDialog();
+            f6.Dispose();
         }
 
         protected override void Dispose(bool disposing)

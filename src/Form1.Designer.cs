@@ -356,14 +356,15 @@ namespace CON1_Configurator
                 if (calcTime2_1 <= calcTime2_2)
                 {
                     difference = calcTime2_2 - calcTime2_1;
-                    diffPerMinute = (double)difference / (double)calcTime1;
+                    // A day or night of no length (start time equal to end time) has no slope.
+                    diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / (double)calcTime1;
                     calcedValBS = calcTime2_1 + Convert.ToInt16((double)vslS1 * diffPerMinute);
                     calcedValBE = calcTime2_1 + Convert.ToInt16((double)vslE1 * diffPerMinute);
                 }
                 else
                 {
                     difference = calcTime2_1 - calcTime2_2;
-                    diffPerMinute = (double)difference / (double)calcTime1;
+                    diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / (double)calcTime1;
                     calcedValBS = calcTime2_1 - Convert.ToInt16((double)vslS1 * diffPerMinute);
                     calcedValBE = calcTime2_1 - Convert.ToInt16((double)vslE1 * diffPerMinute);
                 }
@@ -410,7 +411,10 @@ namespace CON1_Configurator
 
         private void draw_diagram_background()
         {
+            // The old bitmap is released once the new one is shown.
+            Image old_image = pbx_dia.Image;
             pbx_dia.Image = new Bitmap(pbx_dia.Width, pbx_dia.Height);
+            if (old_image != null) old_image.Dispose();
             Point p1, p2;
             Graphics g = Graphics.FromImage(pbx_dia.Image);
             Pen p = new Pen(diaR, 1);
@@ -450,6 +454,8 @@ namespace CON1_Configurator
             lbl_dia_time_5.Location = new Point(Convert.ToInt16(diaX + div_x * 4 - lblWidth), diaY - 17);
             lbl_dia_time_6.Location = new Point(Convert.ToInt16(diaX + div_x * 5 - lblWidth), diaY - 17);
             lbl_dia_time_7.Location = new Point(Convert.ToInt16(diaX + div_x * 6 - lblWidth), diaY - 17);
+            p.Dispose();
+            g.Dispose();
         }
 
         private void draw_diagram_background_OLD()
@@ -508,10 +514,12 @@ namespace CON1_Configurator
 
             if (ch_nr == CH1 && pb_c1_sv.BackColor != Color.FloralWhite)
             {
+                p.Dispose();
                 p = new Pen(pb_c1_sv.BackColor, 2);
             }
             else if (ch_nr == CH2 || ch_nr == 4)
             {
+                p.Dispose();
                 p = new Pen(pb_c2_sv.BackColor, 2);
             }
 
@@ -573,6 +581,8 @@ namespace CON1_Configurator
                     g.DrawLine(p, p3, p2);
                 }
             }
+            p.Dispose();
+            g.Dispose();
         }
 
         #region Windows Form Designer generated code

@@ -381,6 +381,8 @@ namespace CON1_Configurator
                 cbx_ch1.Visible = true;
                 cbx_ch2.Visible = true;
                 cbx_ch3_5.Visible = false;
+                // Products 3 and 5 move channel 2 into channel 1's place, so it is put back below.
+                cbx_ch2.Location = new System.Drawing.Point(15, 60);
                 cbx_ch1.Checked = true;
                 cbx_ch2.Checked = true;
                 cbx_ch3_5.Checked = false;
@@ -391,6 +393,7 @@ namespace CON1_Configurator
                 lbl_c1_sv.BackColor = Color.FloralWhite;
                 pb_c2_sv.BackColor = Color.DodgerBlue;
                 lbl_c2_sv.BackColor = Color.DodgerBlue;
+                panel_bar2_sv.Location = new System.Drawing.Point(3, 99);
                 panel_bar1_sv.Visible = true;
                 panel_bar2_sv.Visible = true;
                 panel_bar345_sv.Visible = false;
@@ -401,6 +404,7 @@ namespace CON1_Configurator
                 lbl_c1_ev.BackColor = Color.FloralWhite;
                 pb_c2_ev.BackColor = Color.DodgerBlue;
                 lbl_c2_ev.BackColor = Color.DodgerBlue;
+                panel_bar2_ev.Location = new System.Drawing.Point(3, 99);
                 panel_bar1_ev.Visible = true;
                 panel_bar2_ev.Visible = true;
                 panel_bar345_ev.Visible = false;

@@ -98,6 +98,26 @@ namespace CON1_Configurator.Tests
                 Assert.Equal("garden", Priv.get<string>(other, "project_name"));
                 Assert.Equal(new[] { 9, 0, 0 }, Priv.get<int[]>(other, "CON_PRODUCT"));
             }
+
+            // A save that cannot write says so and leaves the edits marked unsaved.
+            Priv.set(form, "dat_to_save", true);
+            Priv.set(form, "con1_file_path", dir);
+            int shown = 0;
+            using (var closer = new Timer { Interval = 200 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    {
+                        shown++;
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                Priv.raise(form, "speichernToolStripMenuItem_Click");
+            }
+            Assert.Equal(1, shown);
+            Assert.True(Priv.get<bool>(form, "dat_to_save"));
         }
 
         [Fact]
@@ -139,6 +159,13 @@ namespace CON1_Configurator.Tests
             ctl<ComboBox>("cbx_sel_output").SelectedIndex = 0;
             Assert.Equal(0, ctl<ComboBox>("cbx_con_prod").SelectedIndex);
             Assert.True(ctl<Panel>("panel_bar345_sv").Visible);
+
+            // Product 8 after 3 puts channel 2 back below channel 1.
+            ctl<ComboBox>("cbx_con_prod").SelectedIndex = 3;
+            ctl<ComboBox>("cbx_con_prod").SelectedIndex = 8;
+            Assert.Equal(new Point(15, 60), ctl<CheckBox>("cbx_ch2").Location);
+            Assert.Equal(new Point(3, 99), ctl<Panel>("panel_bar2_sv").Location);
+            Assert.Equal(new Point(3, 99), ctl<Panel>("panel_bar2_ev").Location);
         }
 
         [Fact]
@@ -207,6 +234,16 @@ namespace CON1_Configurator.Tests
             Priv.raise(form, "trackBar5_Scroll");
             Assert.Equal(9, arr[0, 9, 2]);
             Assert.Equal(9, arr[0, 10, 2]);
+
+            // A sunrise that ends when the day ends leaves the day no length: its break takes the
+            // day's start level.
+            ctl<ComboBox>("cbx_sel_mode").SelectedIndex = 0;
+            var end = ctl<DateTimePicker>("dtp_end");
+            end.Value = end.Value.Date.AddHours(19);
+            ctl<TrackBar>("trackBar5").Value = 40;
+            Priv.raise(form, "trackBar5_Scroll");
+            Assert.Equal(40, arr[0, 4, 2]);
+            Assert.Equal(40, arr[0, 7, 2]);
         }
 
         [Fact]
@@ -299,6 +336,8 @@ namespace CON1_Configurator.Tests
             standard.PerformClick();
             Assert.True(standard.Checked);
             Assert.False(table.Checked);
+            // The handlers leave the menu open, which would end the next modal dialog at once.
+            ctl<ToolStripMenuItem>("einstellungenToolStripMenuItem").HideDropDown();
         }
     }
 }
