@@ -25,18 +25,18 @@ namespace CON1_Configurator
          lbl_rgb_r_sv.BackColor = backColor;
          lbl_rgb_g_sv.BackColor = backColor;
          lbl_rgb_b_sv.BackColor = backColor;
-         // Slider 0..255 shown as percent with one decimal: num is whole percent, num2 is the
+         // Slider 0..255 shown as percent with one decimal: percent is the whole percent, tenths the
          // tenths digit (value/0.255 is percent*10). Example: 128 gives 50 and 501-500=1, i.e.
-         // "50.1%". At 255 num is 100 and the decimal is dropped.
-         int num = (int)((double)trackBar8.Value / 2.55);
-         int num2 = (int)((double)trackBar8.Value / 0.255) - num * 10;
-         if (num < 100)
+         // "50.1%". At 255 percent is 100 and the decimal is dropped.
+         int percent = (int)(trackBar8.Value / 2.55);
+         int tenths = (int)(trackBar8.Value / 0.255) - percent * 10;
+         if (percent < 100)
          {
-           lbl_rgb_r_sv.Text = "R " + Convert.ToString(num) + "." + Convert.ToString(num2) + "%";
+           lbl_rgb_r_sv.Text = "R " + Convert.ToString(percent) + "." + Convert.ToString(tenths) + "%";
          }
          else
          {
-           lbl_rgb_r_sv.Text = "R " + Convert.ToString(num) + "%";
+           lbl_rgb_r_sv.Text = "R " + Convert.ToString(percent) + "%";
          }
          // The start value of a phase is also the end value of the phase before it, so both
          // boundary rows get the same channel value (column 4 red, 5 green, 6 blue). Mode 0 edits
@@ -80,15 +80,15 @@ namespace CON1_Configurator
          lbl_rgb_r_sv.BackColor = backColor;
          lbl_rgb_g_sv.BackColor = backColor;
          lbl_rgb_b_sv.BackColor = backColor;
-         int num = (int)((double)trackBar7.Value / 2.55);
-         int num2 = (int)((double)trackBar7.Value / 0.255) - num * 10;
-         if (num < 100)
+         int percent = (int)(trackBar7.Value / 2.55);
+         int tenths = (int)(trackBar7.Value / 0.255) - percent * 10;
+         if (percent < 100)
          {
-           lbl_rgb_g_sv.Text = "G " + Convert.ToString(num) + "." + Convert.ToString(num2) + "%";
+           lbl_rgb_g_sv.Text = "G " + Convert.ToString(percent) + "." + Convert.ToString(tenths) + "%";
          }
          else
          {
-           lbl_rgb_g_sv.Text = "G " + Convert.ToString(num) + "%";
+           lbl_rgb_g_sv.Text = "G " + Convert.ToString(percent) + "%";
          }
          if (cbx_sel_mode.SelectedIndex == 0)
          {
@@ -126,15 +126,15 @@ namespace CON1_Configurator
          lbl_rgb_r_sv.BackColor = backColor;
          lbl_rgb_g_sv.BackColor = backColor;
          lbl_rgb_b_sv.BackColor = backColor;
-         int num = (int)((double)trackBar6.Value / 2.55);
-         int num2 = (int)((double)trackBar6.Value / 0.255) - num * 10;
-         if (num < 100)
+         int percent = (int)(trackBar6.Value / 2.55);
+         int tenths = (int)(trackBar6.Value / 0.255) - percent * 10;
+         if (percent < 100)
          {
-           lbl_rgb_b_sv.Text = "B " + Convert.ToString(num) + "." + Convert.ToString(num2) + "%";
+           lbl_rgb_b_sv.Text = "B " + Convert.ToString(percent) + "." + Convert.ToString(tenths) + "%";
          }
          else
          {
-           lbl_rgb_b_sv.Text = "B " + Convert.ToString(num) + "%";
+           lbl_rgb_b_sv.Text = "B " + Convert.ToString(percent) + "%";
          }
          if (cbx_sel_mode.SelectedIndex == 0)
          {
@@ -176,15 +176,15 @@ namespace CON1_Configurator
          lbl_rgb_r_ev.BackColor = backColor;
          lbl_rgb_g_ev.BackColor = backColor;
          lbl_rgb_b_ev.BackColor = backColor;
-         int num = (int)((double)trackBar3.Value / 2.55);
-         int num2 = (int)((double)trackBar3.Value / 0.255) - num * 10;
-         if (num < 100)
+         int percent = (int)(trackBar3.Value / 2.55);
+         int tenths = (int)(trackBar3.Value / 0.255) - percent * 10;
+         if (percent < 100)
          {
-           lbl_rgb_r_ev.Text = "R " + Convert.ToString(num) + "." + Convert.ToString(num2) + "%";
+           lbl_rgb_r_ev.Text = "R " + Convert.ToString(percent) + "." + Convert.ToString(tenths) + "%";
          }
          else
          {
-           lbl_rgb_r_ev.Text = "R " + Convert.ToString(num) + "%";
+           lbl_rgb_r_ev.Text = "R " + Convert.ToString(percent) + "%";
          }
          // Sunrise end is daylight start, and sunset end is moon start, so each pair is kept
          // equal.
@@ -214,15 +214,15 @@ namespace CON1_Configurator
          lbl_rgb_r_ev.BackColor = backColor;
          lbl_rgb_g_ev.BackColor = backColor;
          lbl_rgb_b_ev.BackColor = backColor;
-         int num = (int)((double)trackBar2.Value / 2.55);
-         int num2 = (int)((double)trackBar2.Value / 0.255) - num * 10;
-         if (num < 100)
+         int percent = (int)(trackBar2.Value / 2.55);
+         int tenths = (int)(trackBar2.Value / 0.255) - percent * 10;
+         if (percent < 100)
          {
-           lbl_rgb_g_ev.Text = "G " + Convert.ToString(num) + "." + Convert.ToString(num2) + "%";
+           lbl_rgb_g_ev.Text = "G " + Convert.ToString(percent) + "." + Convert.ToString(tenths) + "%";
          }
          else
          {
-           lbl_rgb_g_ev.Text = "G " + Convert.ToString(num) + "%";
+           lbl_rgb_g_ev.Text = "G " + Convert.ToString(percent) + "%";
          }
          if (cbx_sel_mode.SelectedIndex == 0)
          {
@@ -250,15 +250,15 @@ namespace CON1_Configurator
          lbl_rgb_r_ev.BackColor = backColor;
          lbl_rgb_g_ev.BackColor = backColor;
          lbl_rgb_b_ev.BackColor = backColor;
-         int num = (int)((double)trackBar1.Value / 2.55);
-         int num2 = (int)((double)trackBar1.Value / 0.255) - num * 10;
-         if (num < 100)
+         int percent = (int)(trackBar1.Value / 2.55);
+         int tenths = (int)(trackBar1.Value / 0.255) - percent * 10;
+         if (percent < 100)
          {
-           lbl_rgb_b_ev.Text = "B " + Convert.ToString(num) + "." + Convert.ToString(num2) + "%";
+           lbl_rgb_b_ev.Text = "B " + Convert.ToString(percent) + "." + Convert.ToString(tenths) + "%";
          }
          else
          {
-           lbl_rgb_b_ev.Text = "B " + Convert.ToString(num) + "%";
+           lbl_rgb_b_ev.Text = "B " + Convert.ToString(percent) + "%";
          }
          if (cbx_sel_mode.SelectedIndex == 0)
          {
@@ -286,28 +286,27 @@ namespace CON1_Configurator
          rgbCalcArray[0] = rgb888Array[sv_ev * 3];
          rgbCalcArray[1] = rgb888Array[1 + sv_ev * 3];
          rgbCalcArray[2] = rgb888Array[2 + sv_ev * 3];
-         // Two passes of selection sort on the copy: each pass moves the largest of the first num
-         // entries to position num-1, so after the loop rgbCalcArray[2] holds the maximum. Only
+         // Two passes of selection sort on the copy: each pass moves the largest of the first count
+         // entries to position count-1, so after the loop rgbCalcArray[2] holds the maximum. Only
          // the maximum is used afterwards.
-         int num = 3;
-         while (num >= 2)
+         int count = 3;
+         while (count >= 2)
          {
-				int num2 = 0;
-            int num3 = 0;
-            int num4 = 0;
-				for (int i = 0; i < num; i++)
+				int max = 0;
+            int maxIndex = 0;
+				for (int i = 0; i < count; i++)
 				{
 					// ">=" makes the last of equal maxima win; any of them gives the same value,
 					// so ties do not matter.
-					if (rgbCalcArray[i] >= num2)
+					if (rgbCalcArray[i] >= max)
 					{
-                  num4 = i;
-                  num2 = rgbCalcArray[num4];
+                  maxIndex = i;
+                  max = rgbCalcArray[maxIndex];
 					}
 				}
-            rgbCalcArray[num4] = rgbCalcArray[num - 1];
-            rgbCalcArray[num - 1] = num2;
-            num--;
+            rgbCalcArray[maxIndex] = rgbCalcArray[count - 1];
+            rgbCalcArray[count - 1] = max;
+            count--;
          }
          // All channels zero would divide by zero below, so the swatch falls back to white.
          if (rgbCalcArray[2] == 0)
@@ -321,9 +320,9 @@ namespace CON1_Configurator
            // 100/max*value*2.55 equals value*255/max. Example: R=100, G=50, B=0 gives 255, 127, 0.
            // Truncation to int can land one below 255 for the maximum channel, never above, so
            // Color.FromArgb stays in range.
-           rgbTempArray[0] = (int)(100.0 / (double)rgbCalcArray[2] * (double)rgb888Array[sv_ev * 3] * 2.55);
-           rgbTempArray[1] = (int)(100.0 / (double)rgbCalcArray[2] * (double)rgb888Array[1 + sv_ev * 3] * 2.55);
-           rgbTempArray[2] = (int)(100.0 / (double)rgbCalcArray[2] * (double)rgb888Array[2 + sv_ev * 3] * 2.55);
+           rgbTempArray[0] = (int)(100.0 / rgbCalcArray[2] * rgb888Array[sv_ev * 3] * 2.55);
+           rgbTempArray[1] = (int)(100.0 / rgbCalcArray[2] * rgb888Array[1 + sv_ev * 3] * 2.55);
+           rgbTempArray[2] = (int)(100.0 / rgbCalcArray[2] * rgb888Array[2 + sv_ev * 3] * 2.55);
          }
       }
 
@@ -360,35 +359,35 @@ namespace CON1_Configurator
 		/// </summary>
 		private void dtp_start_ValueChanged(object sender, EventArgs e)
 		{
-         int num = dtp_start.Value.Hour * 60 + dtp_start.Value.Minute;
+         int time = dtp_start.Value.Hour * 60 + dtp_start.Value.Minute;
          if (cbx_sel_mode.SelectedIndex == 0)
          {
-            // Sunrise start may not precede moon end's start row (10) nor pass sunrise end (1).
-            int num2 = temp_arr[ACT_OUTPUT, 10, 0] * 60 + temp_arr[ACT_OUTPUT, 10, 1];
-            int num3 = temp_arr[ACT_OUTPUT, 1, 0] * 60 + temp_arr[ACT_OUTPUT, 1, 1];
-            if (num2 <= num3)
+            // Sunrise start may not precede MOON_START nor pass SUNRISE_END.
+            int lower = temp_arr[ACT_OUTPUT, MOON_START, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_START, 1];
+            int upper = temp_arr[ACT_OUTPUT, SUNRISE_END, 0] * 60 + temp_arr[ACT_OUTPUT, SUNRISE_END, 1];
+            if (lower <= upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 10, 0], temp_arr[ACT_OUTPUT, 10, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, MOON_START, 0], temp_arr[ACT_OUTPUT, MOON_START, 1], 0);
                }
-               else if (num > num3)
+               else if (time > upper)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 1, 0], temp_arr[ACT_OUTPUT, 1, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNRISE_END, 0], temp_arr[ACT_OUTPUT, SUNRISE_END, 1], 0);
                }
             }
-            else if (num2 > num3 && (num < num2 && num > num3))
+            else if (lower > upper && (time < lower && time > upper))
             {
-               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 0, 0], temp_arr[ACT_OUTPUT, 0, 1], 0);
+               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNRISE_START, 0], temp_arr[ACT_OUTPUT, SUNRISE_START, 1], 0);
             }
-            // Sunrise start is written to row 0 and to moon end (row 11) so the two phases stay
+            // Sunrise start is written to SUNRISE_START and to MOON_END so the two phases stay
             // joined; column 7 set to 1 marks the boundary as active.
-            temp_arr[ACT_OUTPUT, 0, 0] = dtp_start.Value.Hour;
-            temp_arr[ACT_OUTPUT, 0, 1] = dtp_start.Value.Minute;
-            temp_arr[ACT_OUTPUT, 0, 7] = 1;
-            temp_arr[ACT_OUTPUT, 11, 0] = dtp_start.Value.Hour;
-            temp_arr[ACT_OUTPUT, 11, 1] = dtp_start.Value.Minute;
-            temp_arr[ACT_OUTPUT, 11, 7] = 1;
+            temp_arr[ACT_OUTPUT, SUNRISE_START, 0] = dtp_start.Value.Hour;
+            temp_arr[ACT_OUTPUT, SUNRISE_START, 1] = dtp_start.Value.Minute;
+            temp_arr[ACT_OUTPUT, SUNRISE_START, 7] = 1;
+            temp_arr[ACT_OUTPUT, MOON_END, 0] = dtp_start.Value.Hour;
+            temp_arr[ACT_OUTPUT, MOON_END, 1] = dtp_start.Value.Minute;
+            temp_arr[ACT_OUTPUT, MOON_END, 7] = 1;
             // Moving the moon end shifts the moon break, which must be recomputed before
             // redrawing.
             recalcBreakStartEnd(MOON_BREAK_END_END);
@@ -396,26 +395,26 @@ namespace CON1_Configurator
          }
          if (cbx_sel_mode.SelectedIndex == 1)
          {
-            // Daylight break start must lie between sun start (2) and the break end (6).
-            int num2 = temp_arr[ACT_OUTPUT, 2, 0] * 60 + temp_arr[ACT_OUTPUT, 2, 1];
-            int num3 = temp_arr[ACT_OUTPUT, 6, 0] * 60 + temp_arr[ACT_OUTPUT, 6, 1];
-            if (num2 <= num3)
+            // Daylight break start must lie between SUN_START and the break end (SUN_BREAK_END_START).
+            int lower = temp_arr[ACT_OUTPUT, SUN_START, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_START, 1];
+            int upper = temp_arr[ACT_OUTPUT, SUN_BREAK_END_START, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_BREAK_END_START, 1];
+            if (lower <= upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 2, 0], temp_arr[ACT_OUTPUT, 2, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUN_START, 0], temp_arr[ACT_OUTPUT, SUN_START, 1], 0);
                }
-               else if (num > num3)
+               else if (time > upper)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 6, 0], temp_arr[ACT_OUTPUT, 6, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUN_BREAK_END_START, 0], temp_arr[ACT_OUTPUT, SUN_BREAK_END_START, 1], 0);
                }
             }
-            else if (num2 > num3 && (num < num2 && num > num3))
+            else if (lower > upper && (time < lower && time > upper))
             {
-               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 4, 0], temp_arr[ACT_OUTPUT, 4, 1], 0);
+               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 0], temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 1], 0);
             }
-            temp_arr[ACT_OUTPUT, 4, 0] = dtp_start.Value.Hour;
-            temp_arr[ACT_OUTPUT, 4, 1] = dtp_start.Value.Minute;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 0] = dtp_start.Value.Hour;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 1] = dtp_start.Value.Minute;
             // The break got shorter or longer, so the ramp is reclamped to fit before the break
             // levels are rederived.
             recalcRampTime();
@@ -424,55 +423,55 @@ namespace CON1_Configurator
          }
          if (cbx_sel_mode.SelectedIndex == 2)
          {
-            int num2 = temp_arr[ACT_OUTPUT, 2, 0] * 60 + temp_arr[ACT_OUTPUT, 2, 1];
-            int num3 = temp_arr[ACT_OUTPUT, 9, 0] * 60 + temp_arr[ACT_OUTPUT, 9, 1];
-            if (num2 <= num3)
+            int lower = temp_arr[ACT_OUTPUT, SUN_START, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_START, 1];
+            int upper = temp_arr[ACT_OUTPUT, SUNSET_END, 0] * 60 + temp_arr[ACT_OUTPUT, SUNSET_END, 1];
+            if (lower <= upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 2, 0], temp_arr[ACT_OUTPUT, 2, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUN_START, 0], temp_arr[ACT_OUTPUT, SUN_START, 1], 0);
                }
-               else if (num > num3)
+               else if (time > upper)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 9, 0], temp_arr[ACT_OUTPUT, 9, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNSET_END, 0], temp_arr[ACT_OUTPUT, SUNSET_END, 1], 0);
                }
             }
-            else if (num2 > num3 && (num < num2 && num > num3))
+            else if (lower > upper && (time < lower && time > upper))
             {
-               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 8, 0], temp_arr[ACT_OUTPUT, 8, 1], 0);
+               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNSET_START, 0], temp_arr[ACT_OUTPUT, SUNSET_START, 1], 0);
             }
-            // Sunset start is also sun end (row 3), written together to keep the phases
+            // Sunset start is also SUN_END, written together to keep the phases
             // contiguous.
-            temp_arr[ACT_OUTPUT, 8, 0] = dtp_start.Value.Hour;
-            temp_arr[ACT_OUTPUT, 8, 1] = dtp_start.Value.Minute;
-            temp_arr[ACT_OUTPUT, 8, 7] = 1;
-            temp_arr[ACT_OUTPUT, 3, 0] = dtp_start.Value.Hour;
-            temp_arr[ACT_OUTPUT, 3, 1] = dtp_start.Value.Minute;
-            temp_arr[ACT_OUTPUT, 3, 7] = 1;
+            temp_arr[ACT_OUTPUT, SUNSET_START, 0] = dtp_start.Value.Hour;
+            temp_arr[ACT_OUTPUT, SUNSET_START, 1] = dtp_start.Value.Minute;
+            temp_arr[ACT_OUTPUT, SUNSET_START, 7] = 1;
+            temp_arr[ACT_OUTPUT, SUN_END, 0] = dtp_start.Value.Hour;
+            temp_arr[ACT_OUTPUT, SUN_END, 1] = dtp_start.Value.Minute;
+            temp_arr[ACT_OUTPUT, SUN_END, 7] = 1;
             recalcBreakStartEnd(SUN_BREAK_END_END);
             draw_diagrams();
          }
          if (cbx_sel_mode.SelectedIndex == 3)
          {
-            int num2 = temp_arr[ACT_OUTPUT, 10, 0] * 60 + temp_arr[ACT_OUTPUT, 10, 1];
-            int num3 = temp_arr[ACT_OUTPUT, 14, 0] * 60 + temp_arr[ACT_OUTPUT, 14, 1];
-            if (num2 <= num3)
+            int lower = temp_arr[ACT_OUTPUT, MOON_START, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_START, 1];
+            int upper = temp_arr[ACT_OUTPUT, MOON_BREAK_END_START, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_BREAK_END_START, 1];
+            if (lower <= upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 10, 0], temp_arr[ACT_OUTPUT, 10, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, MOON_START, 0], temp_arr[ACT_OUTPUT, MOON_START, 1], 0);
                }
-               else if (num > num3)
+               else if (time > upper)
                {
-                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 14, 0], temp_arr[ACT_OUTPUT, 14, 1], 0);
+                  dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, MOON_BREAK_END_START, 0], temp_arr[ACT_OUTPUT, MOON_BREAK_END_START, 1], 0);
                }
             }
-            else if (num2 > num3 && (num < num2 && num > num3))
+            else if (lower > upper && (time < lower && time > upper))
             {
-               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 12, 0], temp_arr[ACT_OUTPUT, 12, 1], 0);
+               dtp_start.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 0], temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 1], 0);
             }
-            temp_arr[ACT_OUTPUT, 12, 0] = dtp_start.Value.Hour;
-            temp_arr[ACT_OUTPUT, 12, 1] = dtp_start.Value.Minute;
+            temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 0] = dtp_start.Value.Hour;
+            temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 1] = dtp_start.Value.Minute;
             recalcRampTime();
             calcBreakStartEndVal(1);
             draw_diagrams();
@@ -486,134 +485,134 @@ namespace CON1_Configurator
 		/// </summary>
 		private void dtp_end_ValueChanged(object sender, EventArgs e)
 		{
-         int num = dtp_end.Value.Hour * 60 + dtp_end.Value.Minute;
+         int time = dtp_end.Value.Hour * 60 + dtp_end.Value.Minute;
          if (cbx_sel_mode.SelectedIndex == 0)
          {
-            int num2 = temp_arr[ACT_OUTPUT, 0, 0] * 60 + temp_arr[ACT_OUTPUT, 0, 1];
-            int num3 = temp_arr[ACT_OUTPUT, 3, 0] * 60 + temp_arr[ACT_OUTPUT, 3, 1];
-            if (num2 <= num3)
+            int lower = temp_arr[ACT_OUTPUT, SUNRISE_START, 0] * 60 + temp_arr[ACT_OUTPUT, SUNRISE_START, 1];
+            int upper = temp_arr[ACT_OUTPUT, SUN_END, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_END, 1];
+            if (lower <= upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 0, 0], temp_arr[ACT_OUTPUT, 0, 1], 0);
+                  dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNRISE_START, 0], temp_arr[ACT_OUTPUT, SUNRISE_START, 1], 0);
                }
                else
                {
-                  if (num > num3)
+                  if (time > upper)
                   {
-                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 3, 0], temp_arr[ACT_OUTPUT, 3, 1], 0);
+                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUN_END, 0], temp_arr[ACT_OUTPUT, SUN_END, 1], 0);
                   }
                }
             }
-            else if (num2 > num3)
+            else if (lower > upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  if (num > num3)
+                  if (time > upper)
                   {
-                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 1, 0], temp_arr[ACT_OUTPUT, 1, 1], 0);
+                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNRISE_END, 0], temp_arr[ACT_OUTPUT, SUNRISE_END, 1], 0);
                   }
                }
             }
-            // Sunrise end doubles as sun start (row 2).
-            temp_arr[ACT_OUTPUT, 1, 0] = dtp_end.Value.Hour;
-            temp_arr[ACT_OUTPUT, 1, 1] = dtp_end.Value.Minute;
-            temp_arr[ACT_OUTPUT, 1, 7] = 1;
-            temp_arr[ACT_OUTPUT, 2, 0] = dtp_end.Value.Hour;
-            temp_arr[ACT_OUTPUT, 2, 1] = dtp_end.Value.Minute;
-            temp_arr[ACT_OUTPUT, 2, 7] = 1;
+            // Sunrise end doubles as SUN_START.
+            temp_arr[ACT_OUTPUT, SUNRISE_END, 0] = dtp_end.Value.Hour;
+            temp_arr[ACT_OUTPUT, SUNRISE_END, 1] = dtp_end.Value.Minute;
+            temp_arr[ACT_OUTPUT, SUNRISE_END, 7] = 1;
+            temp_arr[ACT_OUTPUT, SUN_START, 0] = dtp_end.Value.Hour;
+            temp_arr[ACT_OUTPUT, SUN_START, 1] = dtp_end.Value.Minute;
+            temp_arr[ACT_OUTPUT, SUN_START, 7] = 1;
             recalcBreakStartEnd(SUN_BREAK_START_START);
             draw_diagrams();
          }
          else if (cbx_sel_mode.SelectedIndex == 2)
          {
-            int num2 = temp_arr[ACT_OUTPUT, 8, 0] * 60 + temp_arr[ACT_OUTPUT, 8, 1];
-            int num3 = temp_arr[ACT_OUTPUT, 11, 0] * 60 + temp_arr[ACT_OUTPUT, 11, 1];
-            if (num2 <= num3)
+            int lower = temp_arr[ACT_OUTPUT, SUNSET_START, 0] * 60 + temp_arr[ACT_OUTPUT, SUNSET_START, 1];
+            int upper = temp_arr[ACT_OUTPUT, MOON_END, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_END, 1];
+            if (lower <= upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 8, 0], temp_arr[ACT_OUTPUT, 8, 1], 0);
+                  dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNSET_START, 0], temp_arr[ACT_OUTPUT, SUNSET_START, 1], 0);
                }
                else
                {
-                  if (num > num3)
+                  if (time > upper)
                   {
-                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 11, 0], temp_arr[ACT_OUTPUT, 11, 1], 0);
+                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, MOON_END, 0], temp_arr[ACT_OUTPUT, MOON_END, 1], 0);
                   }
                }
             }
-            else if (num2 > num3)
+            else if (lower > upper)
             {
-               if (num < num2)
+               if (time < lower)
                {
-                  if (num > num3)
+                  if (time > upper)
                   {
-                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, 9, 0], temp_arr[ACT_OUTPUT, 9, 1], 0);
+                     dtp_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, SUNSET_END, 0], temp_arr[ACT_OUTPUT, SUNSET_END, 1], 0);
                   }
                }
             }
-            // Sunset end doubles as moon start (row 10).
-            temp_arr[ACT_OUTPUT, 9, 0] = dtp_end.Value.Hour;
-            temp_arr[ACT_OUTPUT, 9, 1] = dtp_end.Value.Minute;
-            temp_arr[ACT_OUTPUT, 9, 7] = 1;
-            temp_arr[ACT_OUTPUT, 10, 0] = dtp_end.Value.Hour;
-            temp_arr[ACT_OUTPUT, 10, 1] = dtp_end.Value.Minute;
-            temp_arr[ACT_OUTPUT, 10, 7] = 1;
+            // Sunset end doubles as MOON_START.
+            temp_arr[ACT_OUTPUT, SUNSET_END, 0] = dtp_end.Value.Hour;
+            temp_arr[ACT_OUTPUT, SUNSET_END, 1] = dtp_end.Value.Minute;
+            temp_arr[ACT_OUTPUT, SUNSET_END, 7] = 1;
+            temp_arr[ACT_OUTPUT, MOON_START, 0] = dtp_end.Value.Hour;
+            temp_arr[ACT_OUTPUT, MOON_START, 1] = dtp_end.Value.Minute;
+            temp_arr[ACT_OUTPUT, MOON_START, 7] = 1;
             recalcBreakStartEnd(MOON_BREAK_START_START);
             draw_diagrams();
          }
       }
 
 		/// <summary>
-		/// Break end for the selected break. num is the break start row (lower limit), num2 the
-		/// following phase start (upper limit), num3 the row being set. Modes other than 1 and 3
+		/// Break end for the selected break. startRow is the break start (lower limit), nextRow the
+		/// following phase start (upper limit), endRow the point being set. Modes other than 1 and 3
 		/// leave all three at row 0.
 		/// </summary>
 		private void dtp_b_end_ValueChanged(object sender, EventArgs e)
 		{
-         int num = 0;
-         int num2 = 0;
-         int num3 = 0;
+         int startRow = 0;
+         int nextRow = 0;
+         int endRow = 0;
          if (cbx_sel_mode.SelectedIndex == 1)
          {
-            num = SUN_BREAK_START_START;
-            num2 = SUNSET_START;
-            num3 = SUN_BREAK_END_END;
+            startRow = SUN_BREAK_START_START;
+            nextRow = SUNSET_START;
+            endRow = SUN_BREAK_END_END;
          }
          else if (cbx_sel_mode.SelectedIndex == 3)
          {
-            num = MOON_BREAK_START_START;
-            num2 = SUNRISE_START;
-            num3 = MOON_BREAK_END_END;
+            startRow = MOON_BREAK_START_START;
+            nextRow = SUNRISE_START;
+            endRow = MOON_BREAK_END_END;
          }
-         int num4 = dtp_b_end.Value.Hour * 60 + dtp_b_end.Value.Minute;
-         int num5 = temp_arr[ACT_OUTPUT, num, 0] * 60 + temp_arr[ACT_OUTPUT, num, 1];
-         int num6 = temp_arr[ACT_OUTPUT, num2, 0] * 60 + temp_arr[ACT_OUTPUT, num2, 1];
-         if (num5 <= num6)
+         int time = dtp_b_end.Value.Hour * 60 + dtp_b_end.Value.Minute;
+         int lower = temp_arr[ACT_OUTPUT, startRow, 0] * 60 + temp_arr[ACT_OUTPUT, startRow, 1];
+         int upper = temp_arr[ACT_OUTPUT, nextRow, 0] * 60 + temp_arr[ACT_OUTPUT, nextRow, 1];
+         if (lower <= upper)
          {
-            if (num4 < num5)
+            if (time < lower)
             {
-               dtp_b_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, num, 0], temp_arr[ACT_OUTPUT, num, 1], 0);
+               dtp_b_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, startRow, 0], temp_arr[ACT_OUTPUT, startRow, 1], 0);
             }
             else
             {
-               if (num4 > num6)
+               if (time > upper)
                {
-                  dtp_b_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, num2, 0], temp_arr[ACT_OUTPUT, num2, 1], 0);
+                  dtp_b_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, nextRow, 0], temp_arr[ACT_OUTPUT, nextRow, 1], 0);
                }
             }
          }
-         else if (num5 > num6)
+         else if (lower > upper)
          {
-            if (num4 < num5 && num4 > num6)
+            if (time < lower && time > upper)
             {
-               dtp_b_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, num3, 0], temp_arr[ACT_OUTPUT, num3, 1], 0);
+               dtp_b_end.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, temp_arr[ACT_OUTPUT, endRow, 0], temp_arr[ACT_OUTPUT, endRow, 1], 0);
             }
          }
          // The stored end may shrink the break below two ramps, so the ramp is reclamped after it.
-         temp_arr[ACT_OUTPUT, num3, 0] = dtp_b_end.Value.Hour;
-         temp_arr[ACT_OUTPUT, num3, 1] = dtp_b_end.Value.Minute;
+         temp_arr[ACT_OUTPUT, endRow, 0] = dtp_b_end.Value.Hour;
+         temp_arr[ACT_OUTPUT, endRow, 1] = dtp_b_end.Value.Minute;
          recalcRampTime();
          if (cbx_sel_mode.SelectedIndex == 1)
          {
@@ -634,17 +633,17 @@ namespace CON1_Configurator
 		{
 			if (cbx_sel_mode.SelectedIndex == 1)
 			{
-            temp_arr[ACT_OUTPUT, 4, 7] = cbx_break.SelectedIndex;
-            temp_arr[ACT_OUTPUT, 5, 7] = cbx_break.SelectedIndex;
-            temp_arr[ACT_OUTPUT, 6, 7] = cbx_break.SelectedIndex;
-            temp_arr[ACT_OUTPUT, 7, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_END, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_END_START, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_END_END, 7] = cbx_break.SelectedIndex;
 			}
 			else if (cbx_sel_mode.SelectedIndex == 3)
 			{
-            temp_arr[ACT_OUTPUT, 12, 7] = cbx_break.SelectedIndex;
-            temp_arr[ACT_OUTPUT, 13, 7] = cbx_break.SelectedIndex;
-            temp_arr[ACT_OUTPUT, 14, 7] = cbx_break.SelectedIndex;
-            temp_arr[ACT_OUTPUT, 15, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, MOON_BREAK_START_END, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, MOON_BREAK_END_START, 7] = cbx_break.SelectedIndex;
+            temp_arr[ACT_OUTPUT, MOON_BREAK_END_END, 7] = cbx_break.SelectedIndex;
 			}
 			draw_diagrams();
 		}
@@ -657,46 +656,46 @@ namespace CON1_Configurator
 		/// </summary>
 		private void recalcRampTime()
 		{
-			int num = dtp_ramp.Value.Hour * 60 + dtp_ramp.Value.Minute;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
+			int ramp = dtp_ramp.Value.Hour * 60 + dtp_ramp.Value.Minute;
+			int maxRamp = 0;
+			int breakStart = 0;
+			int breakEnd = 0;
 			if (cbx_sel_mode.SelectedIndex == 1)
 			{
-				num3 = temp_arr[ACT_OUTPUT, 4, 0] * 60 + temp_arr[ACT_OUTPUT, 4, 1];
-				num4 = temp_arr[ACT_OUTPUT, 7, 0] * 60 + temp_arr[ACT_OUTPUT, 7, 1];
-				if (num3 <= num4)
+				breakStart = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 1];
+				breakEnd = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_BREAK_END_END, 1];
+				if (breakStart <= breakEnd)
 				{
-					num2 = (num4 - num3) / 2;
+					maxRamp = (breakEnd - breakStart) / 2;
 				}
 				else
 				{
-					num2 = (1440 - num3 + num4) / 2;
+					maxRamp = (1440 - breakStart + breakEnd) / 2;
 				}
 			}
 			else if (cbx_sel_mode.SelectedIndex == 3)
 			{
-				num3 = temp_arr[ACT_OUTPUT, 12, 0] * 60 + temp_arr[ACT_OUTPUT, 12, 1];
-				num4 = temp_arr[ACT_OUTPUT, 15, 0] * 60 + temp_arr[ACT_OUTPUT, 15, 1];
-				if (num3 <= num4)
+				breakStart = temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 1];
+				breakEnd = temp_arr[ACT_OUTPUT, MOON_BREAK_END_END, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_BREAK_END_END, 1];
+				if (breakStart <= breakEnd)
 				{
-					num2 = (num4 - num3) / 2;
+					maxRamp = (breakEnd - breakStart) / 2;
 				}
 				else
 				{
-					num2 = (1440 - num3 + num4) / 2;
+					maxRamp = (1440 - breakStart + breakEnd) / 2;
 				}
 			}
 			// Writing dtp_ramp.Value raises dtp_ramp_ValueChanged, which repeats this clamp; the
 			// value is already within limits by then, so it does not loop.
-			if (num > num2)
+			if (ramp > maxRamp)
 			{
-				int num5 = num2 / 60;
-				int num6 = num2 - num5 * 60;
-				dtp_ramp.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, num5, num6, 0);
-				num = num2;
+				int hour = maxRamp / 60;
+				int minute = maxRamp - hour * 60;
+				dtp_ramp.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, hour, minute, 0);
+				ramp = maxRamp;
 			}
-			calcAndSetRampTime(cbx_sel_mode.SelectedIndex, num);
+			calcAndSetRampTime(cbx_sel_mode.SelectedIndex, ramp);
 		}
 
 		/// <summary>
@@ -705,44 +704,44 @@ namespace CON1_Configurator
 		/// </summary>
 		private void dtp_ramp_ValueChanged(object sender, EventArgs e)
 		{
-			int num = dtp_ramp.Value.Hour * 60 + dtp_ramp.Value.Minute;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
+			int ramp = dtp_ramp.Value.Hour * 60 + dtp_ramp.Value.Minute;
+			int maxRamp = 0;
+			int breakStart = 0;
+			int breakEnd = 0;
 			if (cbx_sel_mode.SelectedIndex == 1)
 			{
-				num3 = temp_arr[ACT_OUTPUT, 4, 0] * 60 + temp_arr[ACT_OUTPUT, 4, 1];
-				num4 = temp_arr[ACT_OUTPUT, 7, 0] * 60 + temp_arr[ACT_OUTPUT, 7, 1];
-				if (num3 <= num4)
+				breakStart = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 1];
+				breakEnd = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END, 0] * 60 + temp_arr[ACT_OUTPUT, SUN_BREAK_END_END, 1];
+				if (breakStart <= breakEnd)
 				{
-					num2 = (num4 - num3) / 2;
+					maxRamp = (breakEnd - breakStart) / 2;
 				}
 				else
 				{
-					num2 = (1440 - num3 + num4) / 2;
+					maxRamp = (1440 - breakStart + breakEnd) / 2;
 				}
 			}
 			else if (cbx_sel_mode.SelectedIndex == 3)
 			{
-				num3 = temp_arr[ACT_OUTPUT, 12, 0] * 60 + temp_arr[ACT_OUTPUT, 12, 1];
-				num4 = temp_arr[ACT_OUTPUT, 15, 0] * 60 + temp_arr[ACT_OUTPUT, 15, 1];
-				if (num3 <= num4)
+				breakStart = temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 1];
+				breakEnd = temp_arr[ACT_OUTPUT, MOON_BREAK_END_END, 0] * 60 + temp_arr[ACT_OUTPUT, MOON_BREAK_END_END, 1];
+				if (breakStart <= breakEnd)
 				{
-					num2 = (num4 - num3) / 2;
+					maxRamp = (breakEnd - breakStart) / 2;
 				}
 				else
 				{
-					num2 = (1440 - num3 + num4) / 2;
+					maxRamp = (1440 - breakStart + breakEnd) / 2;
 				}
 			}
-			if (num > num2)
+			if (ramp > maxRamp)
 			{
-				int num5 = num2 / 60;
-				int num6 = num2 - num5 * 60;
-				dtp_ramp.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, num5, num6, 0);
-				num = num2;
+				int hour = maxRamp / 60;
+				int minute = maxRamp - hour * 60;
+				dtp_ramp.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, hour, minute, 0);
+				ramp = maxRamp;
 			}
-			calcAndSetRampTime(cbx_sel_mode.SelectedIndex, num);
+			calcAndSetRampTime(cbx_sel_mode.SelectedIndex, ramp);
 			draw_diagrams();
 		}
    }
