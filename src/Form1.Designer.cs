@@ -19,11 +19,11 @@ namespace CON1_Configurator
 
             if (sunOrMoon == 3) offSetModule = 8;
 
-            sunSV_h = temp_arr[ACT_OUTPUT, 4 + offSetModule, 0];
-            sunSV_m = temp_arr[ACT_OUTPUT, 4 + offSetModule, 1];
+            sunSV_h = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START + offSetModule, 0];
+            sunSV_m = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START + offSetModule, 1];
 
-            moonSV_h = temp_arr[ACT_OUTPUT, 7 + offSetModule, 0];
-            moonSV_m = temp_arr[ACT_OUTPUT, 7 + offSetModule, 1];
+            moonSV_h = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END + offSetModule, 0];
+            moonSV_m = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END + offSetModule, 1];
 
             offsetSun = sunSV_h * 60 + sunSV_m;
             offsetMoon = moonSV_h * 60 + moonSV_m;
@@ -60,10 +60,10 @@ namespace CON1_Configurator
             newRampTimeEndMinute = newRampTimeEnd - (newRampTimeEndHour * 60);
 
 
-            temp_arr[ACT_OUTPUT, 5 + offSetModule, 0] = newRampTimeStartHour;
-            temp_arr[ACT_OUTPUT, 5 + offSetModule, 1] = newRampTimeStartMinute;
-            temp_arr[ACT_OUTPUT, 6 + offSetModule, 0] = newRampTimeEndHour;
-            temp_arr[ACT_OUTPUT, 6 + offSetModule, 1] = newRampTimeEndMinute;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_END + offSetModule, 0] = newRampTimeStartHour;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_END + offSetModule, 1] = newRampTimeStartMinute;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_END_START + offSetModule, 0] = newRampTimeEndHour;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_END_START + offSetModule, 1] = newRampTimeEndMinute;
         }
 
         private void recalcBreakStartEnd(int posToCalc)
@@ -357,16 +357,16 @@ namespace CON1_Configurator
                 {
                     difference = calcTime2_2 - calcTime2_1;
                     // A day or night of no length (start time equal to end time) has no slope.
-                    diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / (double)calcTime1;
-                    calcedValBS = calcTime2_1 + Convert.ToInt16((double)vslS1 * diffPerMinute);
-                    calcedValBE = calcTime2_1 + Convert.ToInt16((double)vslE1 * diffPerMinute);
+                    diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / calcTime1;
+                    calcedValBS = calcTime2_1 + Convert.ToInt16(vslS1 * diffPerMinute);
+                    calcedValBE = calcTime2_1 + Convert.ToInt16(vslE1 * diffPerMinute);
                 }
                 else
                 {
                     difference = calcTime2_1 - calcTime2_2;
-                    diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / (double)calcTime1;
-                    calcedValBS = calcTime2_1 - Convert.ToInt16((double)vslS1 * diffPerMinute);
-                    calcedValBE = calcTime2_1 - Convert.ToInt16((double)vslE1 * diffPerMinute);
+                    diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / calcTime1;
+                    calcedValBS = calcTime2_1 - Convert.ToInt16(vslS1 * diffPerMinute);
+                    calcedValBE = calcTime2_1 - Convert.ToInt16(vslE1 * diffPerMinute);
                 }
                 if (breakToCalc == 0)
                 {
@@ -555,11 +555,11 @@ namespace CON1_Configurator
                     {
                         if (i == arr_order_size[ACT_OUTPUT] - 1)
                         {
-                            k = (double)(ptY_old - ptY) / (double)(1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 1]));
+                            k = (double)(ptY_old - ptY) / (1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 1]));
                         }
                         else
                         {
-                            k = (double)(ptY_old - ptY) / (double)(1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 1]));
+                            k = (double)(ptY_old - ptY) / (1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 1]));
                         }
                         temp1 = Convert.ToInt16(ptY_old - k * (1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1])));
                     }
@@ -567,11 +567,11 @@ namespace CON1_Configurator
                     {
                         if (i == arr_order_size[ACT_OUTPUT] - 1)
                         {
-                            k = (double)(ptY - ptY_old) / (double)(1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 1]));
+                            k = (double)(ptY - ptY_old) / (1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, 0], 1]));
                         }
                         else
                         {
-                            k = (double)(ptY - ptY_old) / (double)(1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 1]));
+                            k = (double)(ptY - ptY_old) / (1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]) + (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i + 1], 1]));
                         }
                         temp1 = Convert.ToInt16(ptY_old + k * (1440 - (temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60 + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1])));
                     }

@@ -14,10 +14,10 @@ namespace CON1_Configurator
         {
             // Horizontal scale: 1440 minutes span the picture box width, so a 720 px box gives 0.5
             // px per minute and 12:00 lands at x = 360.
-            var timePX = (double)pbx_dia.Width / (double)1440;
+            var timePX = (double)pbx_dia.Width / 1440;
             // Vertical scale: channel values 0..255 map onto Height-1 pixels, so 255 reaches the
             // top row and 0 the bottom row.
-            var voltPX = (double)(pbx_dia.Height - 1) / (double)255;
+            var voltPX = (double)(pbx_dia.Height - 1) / 255;
             Color startColor;
             Color endColor;
             Point startPos, endPos, step2Pos;
@@ -143,7 +143,7 @@ namespace CON1_Configurator
                         // midnight to get the Y at the right edge. For example, startY 100, endY
                         // 40 and 240 minutes give 0.25 px per minute, so after 120 minutes the
                         // edge Y is 70.
-                        minsInterval = (double)(startY - endY) / (double)minsTotal;
+                        minsInterval = (double)(startY - endY) / minsTotal;
                         finpos2 = Convert.ToInt16(startY - (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     else
@@ -160,7 +160,7 @@ namespace CON1_Configurator
                         }
                         // Mirror case in which the line descends on screen; the Y at the edge
                         // grows from startY.
-                        minsInterval = (double)(endY - startY) / (double)minsTotal;
+                        minsInterval = (double)(endY - startY) / minsTotal;
                         finpos2 = Convert.ToInt16(startY + (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     // Each RGB channel is interpolated the same way to get the colour at midnight,
@@ -169,37 +169,37 @@ namespace CON1_Configurator
                     if (startColor.R >= endColor.R)
                     {
                         finColor = startColor.R - endColor.R;
-                        minsInterval = (double)finColor / (double)minsTotal;
+                        minsInterval = (double)finColor / minsTotal;
                         tmpColor[0] = Convert.ToInt16(startColor.R - (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     else
                     {
                         finColor = endColor.R - startColor.R;
-                        minsInterval = (double)finColor / (double)minsTotal;
+                        minsInterval = (double)finColor / minsTotal;
                         tmpColor[0] = Convert.ToInt16(startColor.R + (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     if (startColor.G >= endColor.G)
                     {
                         finColor = startColor.G - endColor.G;
-                        minsInterval = (double)finColor / (double)minsTotal;
+                        minsInterval = (double)finColor / minsTotal;
                         tmpColor[1] = Convert.ToInt16(startColor.G - (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     else
                     {
                         finColor = endColor.G - startColor.G;
-                        minsInterval = (double)finColor / (double)minsTotal;
+                        minsInterval = (double)finColor / minsTotal;
                         tmpColor[1] = Convert.ToInt16(startColor.G + (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     if (startColor.B >= endColor.B)
                     {
                         finColor = startColor.B - endColor.B;
-                        minsInterval = (double)finColor / (double)minsTotal;
+                        minsInterval = (double)finColor / minsTotal;
                         tmpColor[2] = Convert.ToInt16(startColor.B - (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     else
                     {
                         finColor = endColor.B - startColor.B;
-                        minsInterval = (double)finColor / (double)minsTotal;
+                        minsInterval = (double)finColor / minsTotal;
                         tmpColor[2] = Convert.ToInt16(startColor.B + (minsInterval * (1440 - ((temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 0] * 60) + temp_arr[ACT_OUTPUT, arr_order[ACT_OUTPUT, i], 1]))));
                     }
                     var middleColor = Color.FromArgb(tmpColor[0], tmpColor[1], tmpColor[2]);
@@ -314,7 +314,7 @@ namespace CON1_Configurator
             int numActCh = 8;
             int[] chExt = new int[2];
 
-            if (temp_arr[ACT_OUTPUT, 4, 7] == 1)
+            if (temp_arr[ACT_OUTPUT, SUN_BREAK_START_START, 7] == 1)
             {
                 numActCh += 4;
                 chExt[0] = 1;
@@ -323,7 +323,7 @@ namespace CON1_Configurator
             {
                 chExt[0] = 0;
             }
-            if (temp_arr[ACT_OUTPUT, 12, 7] == 1)
+            if (temp_arr[ACT_OUTPUT, MOON_BREAK_START_START, 7] == 1)
             {
                 numActCh += 4;
                 chExt[1] = 1;
