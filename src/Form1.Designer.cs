@@ -8,25 +8,25 @@ namespace CON1_Configurator
     {
         private void calcAndSetRampTime(int sunOrMoon, int rt)
         {
-            int offSetModule = 0;
-            int offsetSun = 0;
-            int offsetMoon = 0;
+            int breakOffset = 0;
+            int breakStart = 0;
+            int breakEnd = 0;
 
-            int sunSV_h = 0;
-            int sunSV_m = 0;
-            int moonSV_h = 0;
-            int moonSV_m = 0;
+            int breakStartHour = 0;
+            int breakStartMinute = 0;
+            int breakEndHour = 0;
+            int breakEndMinute = 0;
 
-            if (sunOrMoon == 3) offSetModule = 8;
+            if (sunOrMoon == 3) breakOffset = 8;
 
-            sunSV_h = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START + offSetModule, 0];
-            sunSV_m = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START + offSetModule, 1];
+            breakStartHour = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START + breakOffset, 0];
+            breakStartMinute = temp_arr[ACT_OUTPUT, SUN_BREAK_START_START + breakOffset, 1];
 
-            moonSV_h = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END + offSetModule, 0];
-            moonSV_m = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END + offSetModule, 1];
+            breakEndHour = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END + breakOffset, 0];
+            breakEndMinute = temp_arr[ACT_OUTPUT, SUN_BREAK_END_END + breakOffset, 1];
 
-            offsetSun = sunSV_h * 60 + sunSV_m;
-            offsetMoon = moonSV_h * 60 + moonSV_m;
+            breakStart = breakStartHour * 60 + breakStartMinute;
+            breakEnd = breakEndHour * 60 + breakEndMinute;
 
 
             int newRampTimeStart = 0;
@@ -36,22 +36,22 @@ namespace CON1_Configurator
             int newRampTimeEndHour = 0;
             int newRampTimeEndMinute = 0;
 
-            if (offsetSun + rt >= 1440)
+            if (breakStart + rt >= 1440)
             {
-                newRampTimeStart = offsetSun + rt - 1440;
+                newRampTimeStart = breakStart + rt - 1440;
             }
             else
             {
-                newRampTimeStart = offsetSun + rt;
+                newRampTimeStart = breakStart + rt;
             }
 
-            if (offsetMoon - rt < 0)
+            if (breakEnd - rt < 0)
             {
-                newRampTimeEnd = 1440 + offsetMoon - rt;
+                newRampTimeEnd = 1440 + breakEnd - rt;
             }
             else
             {
-                newRampTimeEnd = offsetMoon - rt;
+                newRampTimeEnd = breakEnd - rt;
             }
 
             newRampTimeStartHour = newRampTimeStart / 60;
@@ -60,10 +60,10 @@ namespace CON1_Configurator
             newRampTimeEndMinute = newRampTimeEnd - (newRampTimeEndHour * 60);
 
 
-            temp_arr[ACT_OUTPUT, SUN_BREAK_START_END + offSetModule, 0] = newRampTimeStartHour;
-            temp_arr[ACT_OUTPUT, SUN_BREAK_START_END + offSetModule, 1] = newRampTimeStartMinute;
-            temp_arr[ACT_OUTPUT, SUN_BREAK_END_START + offSetModule, 0] = newRampTimeEndHour;
-            temp_arr[ACT_OUTPUT, SUN_BREAK_END_START + offSetModule, 1] = newRampTimeEndMinute;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_END + breakOffset, 0] = newRampTimeStartHour;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_START_END + breakOffset, 1] = newRampTimeStartMinute;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_END_START + breakOffset, 0] = newRampTimeEndHour;
+            temp_arr[ACT_OUTPUT, SUN_BREAK_END_START + breakOffset, 1] = newRampTimeEndMinute;
         }
 
         private void recalcBreakStartEnd(int posToCalc)
@@ -286,10 +286,10 @@ namespace CON1_Configurator
             int valBSRT = 0;
             int valBECT = 0;
             int calcTime1 = 0;
-            int vslS1 = 0;
-            int vslE1 = 0;
-            int calcTime2_1 = 0;
-            int calcTime2_2 = 0;
+            int breakStartOffset = 0;
+            int breakEndOffset = 0;
+            int levelStart = 0;
+            int levelEnd = 0;
             int difference = 0;
             double diffPerMinute = 0;
             int calcedValBS = 0;
@@ -314,8 +314,8 @@ namespace CON1_Configurator
             if (valSRT <= valECT)
             {
                 calcTime1 = valECT - valSRT;
-                vslS1 = valBSRT - valSRT;
-                vslE1 = valBECT - valSRT;
+                breakStartOffset = valBSRT - valSRT;
+                breakEndOffset = valBECT - valSRT;
             }
             else
             {
@@ -323,19 +323,19 @@ namespace CON1_Configurator
 
                 if (valBSRT < valSRT)
                 {
-                    vslS1 = 1440 - valSRT + valBSRT;
+                    breakStartOffset = 1440 - valSRT + valBSRT;
                 }
                 else
                 {
-                    vslS1 = valBSRT - valSRT;
+                    breakStartOffset = valBSRT - valSRT;
                 }
                 if (valBECT < valSRT)
                 {
-                    vslE1 = 1440 - valSRT + valBECT;
+                    breakEndOffset = 1440 - valSRT + valBECT;
                 }
                 else
                 {
-                    vslE1 = valBECT - valSRT;
+                    breakEndOffset = valBECT - valSRT;
                 }
             }
 
@@ -344,29 +344,29 @@ namespace CON1_Configurator
             {
                 if (breakToCalc == 0)
                 {
-                    calcTime2_1 = temp_arr[ACT_OUTPUT, SUN_START, 2 + k];
-                    calcTime2_2 = temp_arr[ACT_OUTPUT, SUN_END, 2 + k];
+                    levelStart = temp_arr[ACT_OUTPUT, SUN_START, 2 + k];
+                    levelEnd = temp_arr[ACT_OUTPUT, SUN_END, 2 + k];
                 }
                 else if (breakToCalc == 1)
                 {
-                    calcTime2_1 = temp_arr[ACT_OUTPUT, MOON_START, 2 + k];
-                    calcTime2_2 = temp_arr[ACT_OUTPUT, MOON_END, 2 + k];
+                    levelStart = temp_arr[ACT_OUTPUT, MOON_START, 2 + k];
+                    levelEnd = temp_arr[ACT_OUTPUT, MOON_END, 2 + k];
                 }
 
-                if (calcTime2_1 <= calcTime2_2)
+                if (levelStart <= levelEnd)
                 {
-                    difference = calcTime2_2 - calcTime2_1;
+                    difference = levelEnd - levelStart;
                     // A day or night of no length (start time equal to end time) has no slope.
                     diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / calcTime1;
-                    calcedValBS = calcTime2_1 + Convert.ToInt16(vslS1 * diffPerMinute);
-                    calcedValBE = calcTime2_1 + Convert.ToInt16(vslE1 * diffPerMinute);
+                    calcedValBS = levelStart + Convert.ToInt16(breakStartOffset * diffPerMinute);
+                    calcedValBE = levelStart + Convert.ToInt16(breakEndOffset * diffPerMinute);
                 }
                 else
                 {
-                    difference = calcTime2_1 - calcTime2_2;
+                    difference = levelStart - levelEnd;
                     diffPerMinute = (calcTime1 == 0) ? 0 : (double)difference / calcTime1;
-                    calcedValBS = calcTime2_1 - Convert.ToInt16(vslS1 * diffPerMinute);
-                    calcedValBE = calcTime2_1 - Convert.ToInt16(vslE1 * diffPerMinute);
+                    calcedValBS = levelStart - Convert.ToInt16(breakStartOffset * diffPerMinute);
+                    calcedValBE = levelStart - Convert.ToInt16(breakEndOffset * diffPerMinute);
                 }
                 if (breakToCalc == 0)
                 {
