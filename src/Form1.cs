@@ -35,8 +35,7 @@ namespace CON1_Configurator
             // must already be stored in rgb888Array slots 0 to 2. Slots 3 to 5 belong to the
             // end-value side.
             calc_rgb_color(0);
-            Color pbColor = new Color();//new color initializer
-            pbColor = Color.FromArgb(rgbTempArray[0], rgbTempArray[1], rgbTempArray[2]);
+            Color pbColor = Color.FromArgb(rgbTempArray[0], rgbTempArray[1], rgbTempArray[2]);
             // The preview box and all three RGB labels share one colour, so the labels blend into
             // the swatch.
             pb_rgb_sv.BackColor = pbColor;
@@ -77,7 +76,6 @@ namespace CON1_Configurator
             // The end-value side uses rgb888Array slots 3 to 5 and argument 1. rgbTempArray is
             // reused, so it has to be read before any other calc_rgb_color call.
             calc_rgb_color(1);
-            pbColor = new Color();//new color initializer
             pbColor = Color.FromArgb(rgbTempArray[0], rgbTempArray[1], rgbTempArray[2]);
             pb_rgb_ev.BackColor = pbColor;
             lbl_rgb_r_ev.BackColor = pbColor;
